@@ -19,6 +19,10 @@ public void Start() {
 	anim["loop_run_funny"].speed = 4f;
 }
 
+public void Update() {
+	transform.Rotate(Vector3.up, speed * Time.deltaTime);
+}
+
 public void OnGUI() {
 			StartCoroutine(CategoryView("loops", loops, 10));
 			StartCoroutine(CategoryView("combos", combos, 170));
@@ -32,9 +36,6 @@ public void OnGUI() {
 
 public IEnumerator CategoryView(string nme, string[] cat, int x) {
 				GUI.Box (new Rect (x,10,150,25) ,nme);
-				// Runs once per column on each OnGUI call, so turning grows with column count and
-				// GUI event rate.
-				transform.Rotate(Vector3.up, speed * Time.deltaTime);
 				for (int i = 0; i < cat.Length; i++) {
 				if (GUI.Button(new Rect(x, 75 + 50 * i, 150, 50), cat[i]))
 					  {

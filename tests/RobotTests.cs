@@ -7,9 +7,9 @@ public class RobotTests {
 	void Run(int frames) { while (frames-- > 0) robot.Frame(); }
 
 	[Fact]
-	public void FirstFrameStarts() {
+	public void FirstFrameStartsAndTurnsOnce() {
 		Run(1);
-		Assert.Equal(4, robot.animation["loop_run_funny"].speed);
+		Assert.Equal((4f, robot.speed * Time.deltaTime), (robot.animation["loop_run_funny"].speed, robot.transform.angle));
 	}
 
 	[Fact]
