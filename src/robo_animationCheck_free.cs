@@ -40,15 +40,12 @@ public IEnumerator CategoryView(string nme, string[] cat, int x) {
 				if (GUI.Button(new Rect(x, 75 + 50 * i, 150, 50), cat[i]))
 					  {
 					  	audio.Play();
-
-						// Turning stays slowed while the sound plays; the chosen clip starts only
-						// after it ends.
+				StartCoroutine(GoAnim(cat[i]));
 						while(audio.isPlaying)
 							  {
 							  speed = 1;
 						yield return null;
 						}
-				StartCoroutine(GoAnim(cat[i]));
 				speed = 10f;
 				}
 				}

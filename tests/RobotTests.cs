@@ -18,4 +18,14 @@ public class RobotTests {
 		Assert.Equal((18, "the rest"), (GUI.drawn.Count, GUI.drawn[12]));
 		Assert.False(robot.audio.isPlaying);
 	}
+
+	[Fact]
+	public void ClickPlaysClipThenIdle() {
+		robot.Frame("jump");
+		Assert.Equal(("jump", 1f), (robot.animation.clip, robot.speed));
+		Run(11);
+		Assert.Equal((true, 10f), (robot.animation.IsPlaying("jump"), robot.speed));
+		Run(10);
+		Assert.Equal("loop_idle", robot.animation.clip);
+	}
 }
