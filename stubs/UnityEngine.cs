@@ -16,20 +16,17 @@ public class Animation {
 	public void CrossFade(string n) { clip = n; end = Time.time + 1 / this[n].speed; }
 	public bool IsPlaying(string n) => n == clip && Time.time < end;
 }
-
 public class AudioSource {
 	float end;
 	public bool isPlaying => Time.time < end;
 	public void Play() => end = Time.time + .5f;
 }
-
 public static class GUI {
 	public static List<string> drawn = new();
 	public static string click;
 	public static void Box(Rect r, string t) => drawn.Add(t);
 	public static bool Button(Rect r, string t) { drawn.Add(t); return t == click; }
 }
-
 public class MonoBehaviour {
 	public Transform transform = new();
 	public Animation animation = new();
