@@ -47,6 +47,7 @@ public IEnumerator CategoryView(string nme, string[] cat, int x) {
 						yield return null;
 						}
 				speed = 10f;
+				yield break;
 				}
 				}
 				}

@@ -22,7 +22,7 @@ public class AudioSource {
 	public void Play() => end = Time.time + .5f;
 }
 public static class GUI {
-	public static List<string> drawn = new();
+	public static List<string> drawn;
 	public static string click;
 	public static void Box(Rect r, string t) => drawn.Add(t);
 	public static bool Button(Rect r, string t) { drawn.Add(t); return t == click; }
@@ -39,11 +39,12 @@ public class MonoBehaviour {
 	public void Frame(string click = null) {
 		if (!started) Call("Start");
 		started = true;
+		GUI.drawn = null;
 		Time.time += Time.deltaTime;
 		Call("Update");
 		foreach (var r in routines.ToArray()) if (!r.MoveNext()) routines.Remove(r);
 		GUI.click = click;
-		GUI.drawn.Clear();
+		GUI.drawn = new();
 		Call("OnGUI");
 	}
 }
